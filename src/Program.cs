@@ -12,6 +12,8 @@ namespace wechatSaver
         [STAThread]
         static void Main()
         {
+            // Mono's own ValueTask stands in for System.Threading.Tasks.Extensions, which linq2db asks for.
+            AppDomain.CurrentDomain.AssemblyResolve += (s, e) => e.Name.StartsWith("System.Threading.Tasks.Extensions,") ? typeof(object).Assembly : null;
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
             // Registers this assembly with Miniblink so it can load resources embedded here by the

@@ -1,0 +1,88 @@
+using LinqToDB;
+using LinqToDB.Data;
+using LinqToDB.DataProvider.SQLite;
+using System.Collections.Generic;
+using System.Linq;
+
+namespace wechatSaver
+{
+    /// <summary>
+    /// Reads and writes one data file, an SQLite file holding the articles and comments of one
+    /// official account. Without a path it opens the file imported or generated last.
+    /// </summary>
+    public class LinqHelper
+    {
+        private readonly string dbPath;
+
+        public LinqHelper() : this(TotalConfig.dbPath)
+        {
+        }
+
+        public LinqHelper(string dbPath)
+        {
+            this.dbPath = dbPath;
+        }
+
+        private DataConnection Open()
+        {
+            return new DataConnection(new DataOptions().UseSQLite("Data Source=" + dbPath, SQLiteProvider.Microsoft));
+        }
+
+        /// <summary>
+        /// Creates the tables where the file has none, then adds the articles.
+        /// </summary>
+        public void SaveArtList(List<Article> artlist)
+        {
+            using (var db = Open())
+            {
+                db.CreateTable<Article>(tableOptions: TableOptions.CreateIfNotExists);
+                db.CreateTable<Comment>(tableOptions: TableOptions.CreateIfNotExists);
+                foreach (var art in artlist)
+                {
+                    art.id = db.InsertWithInt32Identity(art);
+                }
+            }
+        }
+
+        public List<Article> GetArtListByBizName(string bizname)
+        {
+            using (var db = Open())
+            {
+                return db.GetTable<Article>().Where(a => a.bizname == bizname).ToList();
+            }
+        }
+
+        public void UpdateArtAnalyseParams(Article art)
+        {
+            using (var db = Open())
+            {
+                db.GetTable<Article>().Where(a => a.id == art.id)
+                    .Set(a => a.countofwords, art.countofwords)
+                    .Set(a => a.countofimages, art.countofimages)
+                    .Set(a => a.taglist, art.taglist)
+                    .Update();
+            }
+        }
+
+        public void GetReadLikeByArt(Article art, out int readNum, out int likeNum, out int oldLikeNum, out int commentcnt, out int lastcommenttime)
+        {
+            using (var db = Open())
+            {
+                Article saved = db.GetTable<Article>().First(a => a.id == art.id);
+                readNum = saved.readcount;
+                likeNum = saved.likecount;
+                oldLikeNum = saved.oldlikecount;
+                commentcnt = saved.commentcount;
+                lastcommenttime = saved.lastcommenttime;
+            }
+        }
+
+        public List<Comment> GetCommentByArt(Article art)
+        {
+            using (var db = Open())
+            {
+                return db.GetTable<Comment>().Where(c => c.artid == art.id).OrderByDescending(c => c.likecount).ToList();
+            }
+        }
+    }
+}
