@@ -14,6 +14,9 @@ namespace wechatSaver
         public static string mainDir = "";
 
         public static string dbPath = "";
+
+        /// <summary>The data file that 生成数据 wrote last.</summary>
+        public static string newDbPath = "";
     }
 
     public static class TimeHelper
@@ -118,5 +121,12 @@ namespace wechatSaver
     /// <summary>The download task's filter settings, kept by the 筛选 controls.</summary>
     public class TaskConfig
     {
+        public bool bydate;
+        public DateTime startdate = DateTime.Today;
+        public DateTime enddate = DateTime.Today;
+        public string titlekeyword = "";
+        public string titleblack = "";
+        public List<string> idxlist = new List<string>();
+        public bool filterSameTitle;
     }
 }

@@ -44,6 +44,15 @@ namespace wechatSaver
             }
         }
 
+        /// <summary>Every article of the file, newest first, in push order within a day.</summary>
+        public List<Article> GetArtList()
+        {
+            using (var db = Open())
+            {
+                return db.GetTable<Article>().ToList().OrderByDescending(a => long.Parse(a.pubstamp)).ThenBy(a => a.artidx).ToList();
+            }
+        }
+
         public List<Article> GetArtListByBizName(string bizname)
         {
             using (var db = Open())

@@ -1,6 +1,9 @@
 using System;
+using System.Collections.Generic;
 using System.Diagnostics;
+using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 
 namespace wechatSaver.Tests
@@ -29,9 +32,66 @@ namespace wechatSaver.Tests
             return (T)form.Controls.Find(name, true).Single();
         }
 
-        public static void Click(this Form form, string name)
+        /// <summary>Opens the tabs that hold the button, as a user would, and clicks it.</summary>
+        public static void Press(this Form form, string name)
         {
-            form.Find<Button>(name).PerformClick();
+            Button button = form.Find<Button>(name);
+            for (Control c = button; c != null; c = c.Parent)
+            {
+                if (c is TabPage page)
+                {
+                    ((TabControl)page.Parent).SelectedTab = page;
+                }
+            }
+            Application.DoEvents();
+            button.PerformClick();
+        }
+
+        /// <summary>Clicks the button, and in the dialog it opens picks path and presses OK.</summary>
+        public static void Choose(this Form form, string dialog, string path, string button)
+        {
+            object dlg = form.GetType().GetField(dialog, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+            if (dlg is FolderBrowserDialog folder)
+            {
+                folder.SelectedPath = path;
+            }
+            else
+            {
+                ((FileDialog)dlg).FileName = path;
+            }
+            Timer timer = new Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                Button ok = Application.OpenForms.Cast<Form>().Where(f => f != form).SelectMany(AllControls).OfType<Button>()
+                    .FirstOrDefault(b => b.Text == "OK" || b.Text == "Open" || b.Text == "Save");
+                if (ok != null)
+                {
+                    timer.Stop();
+                    ok.PerformClick();
+                }
+            };
+            timer.Start();
+            form.Press(button);
+            timer.Stop();
+            timer.Dispose();
+        }
+
+        private static IEnumerable<Control> AllControls(Control parent)
+        {
+            foreach (Control c in parent.Controls)
+            {
+                yield return c;
+                foreach (Control child in AllControls(c))
+                {
+                    yield return child;
+                }
+            }
+        }
+
+        /// <summary>A private field of the form, for what no control shows whole.</summary>
+        public static T Field<T>(this Form form, string name)
+        {
+            return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
         }
 
         /// <summary>Runs act and returns the text of the first message box it shows, closing each box.</summary>
@@ -59,6 +119,38 @@ namespace wechatSaver.Tests
                 timer.Dispose();
             }
             return text;
+        }
+
+        public static string TempDir()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "wxs_" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            return dir;
+        }
+
+        /// <summary>An article published at a local time given as "yyyy-MM-dd HH:mm".</summary>
+        public static Article Art(string biz, string title, string time, string idx, string delflag = "1")
+        {
+            DateTime t = DateTime.ParseExact(time, "yyyy-MM-dd HH:mm", null);
+            return new Article
+            {
+                bizname = biz,
+                title = title,
+                url = "http://127.0.0.1/s/" + Guid.NewGuid().ToString("N"),
+                pubstamp = new DateTimeOffset(t).ToUnixTimeSeconds().ToString(),
+                pubdate = t.ToString("yyyy-MM-dd"),
+                artidx = idx,
+                arttype = "49",
+                delflag = delflag,
+            };
+        }
+
+        /// <summary>Writes the articles to a new data file and returns its path.</summary>
+        public static string WriteDb(List<Article> arts)
+        {
+            string path = Path.Combine(TempDir(), arts[0].bizname + ".db");
+            new LinqHelper(path).SaveArtList(arts);
+            return path;
         }
 
         public static void PumpUntil(Func<bool> done, int seconds = 120)
