@@ -80,9 +80,8 @@ namespace wechatSaver
                 }
 
             }
-            // The result is not sorted. It comes out in dictionary enumeration order, and each
-            // name appears only once per call.
-            var orders = dict;
+            // Sorted by count, most frequent first, and each name appears only once per call.
+            var orders = from o in dict orderby o.Value descending select o;
             List<RecWithValue> lst = new List<RecWithValue>();
             foreach (var item in orders)
             {

@@ -1,6 +1,7 @@
 using HtmlAgilityPack;
 using System;
 using System.Collections.Generic;
+using System.Diagnostics;
 using System.IO;
 using System.Text;
 
@@ -44,12 +45,18 @@ namespace wechatSaver
         /// <summary>The HTML to PDF converter that ships beside the program.</summary>
         public static string GetTransferExePath()
         {
-            return AppDomain.CurrentDomain.BaseDirectory + "transfer.exe";
+            return Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "transfer.exe");
+        }
+
+        /// <summary>Opens a folder or a web address with the desktop's own program for it.</summary>
+        public static void OpenWithShell(string target)
+        {
+            Process.Start(new ProcessStartInfo("xdg-open", "\"" + target + "\"") { UseShellExecute = false });
         }
 
         public static void SaveLog(string msg)
         {
-            File.AppendAllText(AppDomain.CurrentDomain.BaseDirectory + "log.txt", DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss ") + msg + Environment.NewLine, Encoding.UTF8);
+            File.AppendAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "log.txt"), DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss ") + msg + Environment.NewLine, Encoding.UTF8);
         }
 
         public static string ReadTxt(string path)

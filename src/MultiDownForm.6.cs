@@ -27,6 +27,9 @@ namespace wechatSaver
         /// </summary>
         private List<Article> downArtList = new List<Article>();
 
+        /// <summary>The account whose articles are loaded.</summary>
+        private string nowbiz = "";
+
         /// <summary>
         /// Loads the account of a data file, newest first, for the analysis and the download, and
         /// sets each measure's default segment points.
@@ -56,7 +59,8 @@ namespace wechatSaver
                 AnalyseHelper.ArgsDict[item.Text] = args;
             }
             int delcount = artlist.Count(a => a.delflag != null && a.delflag != "1");
-            lbl_nowbiz.Text = "当前公众号：" + artlist[0].bizname;
+            nowbiz = artlist[0].bizname;
+            lbl_nowbiz.Text = "当前公众号：" + nowbiz;
             lbl_daoru.Text = "导入成功";
             txb_daoru.Text = "共" + artlist.Count + "篇\r\n其中已删除" + delcount + "篇";
             btn_start.Visible = true;

@@ -204,7 +204,13 @@ namespace CCWin.SkinControl
         public int BarRadius { get; set; }
         public RoundStyle BarRadiusStyle { get; set; }
         public RoundStyle RadiusStyle { get; set; }
-        public Color TrackFore { get; set; }
+
+        /// <summary>The colour the bar is drawn in.</summary>
+        public Color TrackFore
+        {
+            get { return ForeColor; }
+            set { ForeColor = value; }
+        }
     }
 
     public class SkinPanel : Panel

@@ -14,9 +14,23 @@ namespace wechatSaver.Tests
     /// </summary>
     public static class Ui
     {
+        /// <summary>Where the desktop's xdg-open, replaced for the tests, notes what it is asked to open.</summary>
+        private static readonly string OpenedLog;
+
         static Ui()
         {
             AppDomain.CurrentDomain.AssemblyResolve += (s, e) => e.Name.StartsWith("System.Threading.Tasks.Extensions,") ? typeof(object).Assembly : null;
+            string bin = TempDir();
+            OpenedLog = Path.Combine(bin, "opened.log");
+            File.WriteAllText(Path.Combine(bin, "xdg-open"), "#!/bin/sh\necho \"$1\" >> '" + OpenedLog + "'\n");
+            Process.Start("chmod", "+x '" + Path.Combine(bin, "xdg-open") + "'").WaitForExit();
+            Environment.SetEnvironmentVariable("PATH", bin + ":" + Environment.GetEnvironmentVariable("PATH"));
+        }
+
+        /// <summary>Waits until the desktop is asked to open target.</summary>
+        public static void WaitOpened(string target)
+        {
+            PumpUntil(() => File.Exists(OpenedLog) && File.ReadAllLines(OpenedLog).Contains(target), 10);
         }
 
         public static MultiDownForm Open()
@@ -151,6 +165,26 @@ namespace wechatSaver.Tests
             string path = Path.Combine(TempDir(), arts[0].bizname + ".db");
             new LinqHelper(path).SaveArtList(arts);
             return path;
+        }
+
+        /// <summary>Starts the WeChat stand-in on a free port of 127.0.0.1, serving folder.</summary>
+        public static string StartWx(string folder)
+        {
+            var probe = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+            probe.Start();
+            int port = ((System.Net.IPEndPoint)probe.LocalEndpoint).Port;
+            probe.Stop();
+            new WxServer.WxServer(folder, port).Start();
+            return "http://127.0.0.1:" + port;
+        }
+
+        /// <summary>A page laid out as WeChat's article pages are, in the stand-in's folder.</summary>
+        public static void WritePage(string folder, string mid, string idx, string title, string body)
+        {
+            Directory.CreateDirectory(Path.Combine(folder, "s"));
+            File.WriteAllText(Path.Combine(folder, "s", mid + "_" + idx + ".html"),
+                "<html><head><meta charset=\"utf-8\"><title>" + title + "</title><script>var x = 1;</script></head><body>"
+                + "<h1 id=\"activity-name\">" + title + "</h1><div id=\"js_content\" style=\"visibility: hidden;\">" + body + "</div></body></html>");
         }
 
         public static void PumpUntil(Func<bool> done, int seconds = 120)
