@@ -86,6 +86,25 @@ namespace wechatSaver
             }
         }
 
+        public void SaveCommentList(List<Comment> cmts)
+        {
+            using (var db = Open())
+            {
+                foreach (var cmt in cmts)
+                {
+                    cmt.id = db.InsertWithInt32Identity(cmt);
+                }
+            }
+        }
+
+        public List<Comment> GetCommentList()
+        {
+            using (var db = Open())
+            {
+                return db.GetTable<Comment>().ToList();
+            }
+        }
+
         public List<Comment> GetCommentByArt(Article art)
         {
             using (var db = Open())
