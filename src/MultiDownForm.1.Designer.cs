@@ -248,6 +248,7 @@ namespace wechatSaver
             this.skinAnimator1 = new CCWin.SkinControl.SkinAnimator();
             this.saveFileDialog1 = new System.Windows.Forms.SaveFileDialog();
             this.openFileDialog1 = new System.Windows.Forms.OpenFileDialog();
+            this.saveFileDialog2 = new System.Windows.Forms.SaveFileDialog();
             this.folderBrowserDialog1 = new System.Windows.Forms.FolderBrowserDialog();
             this.bgWorker_search = new System.ComponentModel.BackgroundWorker();
             this.bgWorker_analyse = new System.ComponentModel.BackgroundWorker();
@@ -424,6 +425,10 @@ namespace wechatSaver
             // openFileDialog1
             // 
             this.openFileDialog1.Filter = "数据文件|*.db|所有文件|*.*";
+            // 
+            // saveFileDialog2
+            // 
+            this.saveFileDialog2.Filter = "文本文件|*.txt";
         }
 
         #endregion
@@ -649,6 +654,7 @@ namespace wechatSaver
         private CCWin.SkinControl.SkinAnimator skinAnimator1;
         private System.Windows.Forms.SaveFileDialog saveFileDialog1;
         private System.Windows.Forms.OpenFileDialog openFileDialog1;
+        private System.Windows.Forms.SaveFileDialog saveFileDialog2;
         private System.Windows.Forms.FolderBrowserDialog folderBrowserDialog1;
         private System.ComponentModel.BackgroundWorker bgWorker_search;
         private System.ComponentModel.BackgroundWorker bgWorker_analyse;
