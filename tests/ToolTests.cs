@@ -122,14 +122,10 @@ namespace wechatSaver.Tests
         [Fact]
         public void SoftwareLinkOpensItsPage()
         {
-            var settings = (System.Configuration.ApplicationSettingsBase)typeof(MultiDownForm).Assembly
-                .GetType("wechatSaver.Properties.Settings").GetProperty("Default").GetValue(null);
-            settings["softurl"] = "http://127.0.0.1:9/soft";
+            Properties.Settings.Default.softurl = "http://127.0.0.1:9/soft";
             using (var form = Ui.Open())
             {
-                var link = form.Find<LinkLabel>("linkLabel7");
-                typeof(LinkLabel).GetMethod("OnLinkClicked", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
-                    .Invoke(link, new object[] { new LinkLabelLinkClickedEventArgs(link.Links[0]) });
+                form.ClickLink("linkLabel7");
                 Ui.WaitOpened("http://127.0.0.1:9/soft");
             }
         }

@@ -61,6 +61,14 @@ namespace wechatSaver.Tests
             button.PerformClick();
         }
 
+        /// <summary>Clicks a link label's link, which has no PerformClick.</summary>
+        public static void ClickLink(this Form form, string name)
+        {
+            LinkLabel link = form.Find<LinkLabel>(name);
+            typeof(LinkLabel).GetMethod("OnLinkClicked", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(link, new object[] { new LinkLabelLinkClickedEventArgs(link.Links[0]) });
+        }
+
         /// <summary>Clicks the button, and in the dialog it opens picks path and presses OK.</summary>
         public static void Choose(this Form form, string dialog, string path, string button)
         {
