@@ -35,8 +35,7 @@ namespace wechatSaver
                 if (currentval.Length != 0)
                 {
                     int currentInt = -1;
-                    Int32.TryParse(currentval, out currentInt);
-                    if (currentInt == -1)
+                    if (!Int32.TryParse(currentval, out currentInt))
                     {
                         MessageBox.Show("请确保输入的全是数字");
                         return;
@@ -212,8 +211,7 @@ namespace wechatSaver
                 {
                     string currentval = duiTextBox.Text.Trim();
                     int currentInt = -1;
-                    Int32.TryParse(currentval, out currentInt);
-                    if (currentInt == -1)
+                    if (!Int32.TryParse(currentval, out currentInt))
                     {
                         MessageBox.Show("请确保输入的全是数字");
                         return;
