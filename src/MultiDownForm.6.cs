@@ -15,6 +15,10 @@ namespace wechatSaver
             InitializeComponent();
             txb_savedir.Text = Properties.Settings.Default.savedir;
             TotalConfig.mainDir = Properties.Settings.Default.savedir;
+            if (Properties.Settings.Default.jwt != "")
+            {
+                lbl_login.Text = Account.SignIn.UserOf(Properties.Settings.Default.jwt);
+            }
             browser_sepChart.JsObject = this;
             browser_qushichart.JsObject = this;
         }
