@@ -1,5 +1,4 @@
 using System;
-using System.Configuration;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -9,8 +8,7 @@ namespace wechatSaver.Tests
 {
     public class LoginTests
     {
-        private static ApplicationSettingsBase Settings => (ApplicationSettingsBase)typeof(MultiDownForm).Assembly
-            .GetType("wechatSaver.Properties.Settings").GetProperty("Default").GetValue(null);
+        private static Properties.Settings Settings => Properties.Settings.Default;
 
         private static string[] Bought(MultiDownForm form)
         {
@@ -80,9 +78,7 @@ namespace wechatSaver.Tests
                 typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance)
                     .Invoke(form.Find<Label>("lbl_help"), new object[] { EventArgs.Empty });
                 Ui.WaitOpened(page + "help2");
-                LinkLabel xieyi = form.Find<LinkLabel>("linklabel_xieyi");
-                typeof(LinkLabel).GetMethod("OnLinkClicked", BindingFlags.NonPublic | BindingFlags.Instance)
-                    .Invoke(xieyi, new object[] { new LinkLabelLinkClickedEventArgs(xieyi.Links[0]) });
+                form.ClickLink("linklabel_xieyi");
                 Ui.WaitOpened(page + "xieyi");
                 form.Find<Control>("panel_xiufu").Visible = true;
                 form.Press("btn_setpkg");

@@ -7,6 +7,19 @@ namespace wechatSaver.Properties
     /// </summary>
     internal sealed partial class Settings
     {
+        /// <summary>
+        /// Mono writes a setting that was never set as an empty value, which then reads back as "";
+        /// each is set to its own value first, so its default is written.
+        /// </summary>
+        public override void Save()
+        {
+            foreach (global::System.Configuration.SettingsProperty property in Properties)
+            {
+                this[property.Name] = this[property.Name];
+            }
+            base.Save();
+        }
+
         /// <summary>WeChat's address, where the article lists, counts and comments come from.</summary>
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Configuration.DefaultSettingValueAttribute("https://mp.weixin.qq.com")]
