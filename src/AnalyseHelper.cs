@@ -137,9 +137,9 @@ namespace wechatSaver
         public static int GetMainContentWordCount(string puretxt)
         {
 
-            // Only ASCII spaces and full-width spaces are removed. Tabs and line breaks still
-            // count as characters.
-            return puretxt.Replace(" ", "").Replace("　", "").Length;
+            // Every whitespace character is left out: spaces, full-width spaces, tabs and line
+            // breaks.
+            return puretxt.Count(c => !char.IsWhiteSpace(c));
 
         }
 
@@ -269,9 +269,9 @@ namespace wechatSaver
             StringBuilder sb = new StringBuilder();
             foreach (var art in lst_arts)
             {
-                // Titles are joined with no separator, so a segment can span the end of one title
-                // and the start of the next.
-                sb.Append(art.title);
+                // One title per line, so no segment spans the end of one title and the start of
+                // the next.
+                sb.AppendLine(art.title);
             }
             //生成top
             string title_txt = sb.ToString();
