@@ -153,7 +153,8 @@ namespace wechatSaver
             string puretxt = Utility.GetPureTxtFromDoc(doc);
             art.countofwords = AnalyseHelper.GetMainContentWordCount(puretxt);
             art.countofimages = AnalyseHelper.GetMainContentImgCount(doc);
-            art.taglist = AnalyseHelper.Rec2String(AnalyseHelper.GetTopWords_MainContent(puretxt));
+            // Lines end in \r\n as TagListStr2Dict reads them; Mono's AppendLine ends them in \n.
+            art.taglist = AnalyseHelper.Rec2String(AnalyseHelper.GetTopWords_MainContent(puretxt)).Replace(Environment.NewLine, "\r\n");
             // Articles of a data file keep their counts there.
             if (art.id > 0)
             {

@@ -69,6 +69,9 @@ namespace wechatSaver.Tests
                 Assert.True(saved[1].countofwords > 0);
                 // The most frequent word leads the top words, though it comes last in the page.
                 Assert.StartsWith("(咖啡,5)", saved[0].taglist);
+                // The word cloud reads the top words back.
+                form.Press("dbtn_drawWordCloud");
+                Assert.NotNull(form.Find<PictureBox>("dpb_wordcloud").Image);
 
                 for (int idx = 1; idx <= 2; idx++)
                 {
