@@ -73,6 +73,27 @@ namespace wechatSaver
             }
         }
 
+        /// <summary>Stores the article's read, like, reward and comment counts and replaces its comments.</summary>
+        public void SaveReadComment(Article art, List<Comment> comments)
+        {
+            using (var db = Open())
+            {
+                db.GetTable<Article>().Where(a => a.id == art.id)
+                    .Set(a => a.readcount, art.readcount)
+                    .Set(a => a.likecount, art.likecount)
+                    .Set(a => a.oldlikecount, art.oldlikecount)
+                    .Set(a => a.rewardcount, art.rewardcount)
+                    .Set(a => a.commentcount, art.commentcount)
+                    .Set(a => a.lastcommenttime, art.lastcommenttime)
+                    .Update();
+                db.GetTable<Comment>().Where(c => c.artid == art.id).Delete();
+                foreach (var cmt in comments)
+                {
+                    db.Insert(cmt);
+                }
+            }
+        }
+
         public void GetReadLikeByArt(Article art, out int readNum, out int likeNum, out int oldLikeNum, out int commentcnt, out int lastcommenttime)
         {
             using (var db = Open())

@@ -36,6 +36,11 @@ namespace wechatSaver
             bool downimg = ckb_downimg.Checked;
             bool topdf = ckb_transferpdf.Checked;
             bool comment = ckb_comment.Checked;
+            if (comment && artkeys == null)
+            {
+                MessageBox.Show("请先在“生成数据”栏点“准备评论”，再在电脑微信中打开此公众号的一篇文章");
+                return;
+            }
             stopDown = false;
             btn_start.Enabled = false;
             panel_downinfo.Visible = true;
@@ -50,6 +55,7 @@ namespace wechatSaver
         private void DownArts(List<Article> arts, int waitseconds, bool downimg, bool topdf, bool comment)
         {
             PDFHelper pdfHelper = new PDFHelper { downimg = downimg, addComment = comment };
+            string wxhost = Properties.Settings.Default.wxhost;
             int total = arts.Count;
             int done = 0;
             int pdfcount = 0;
@@ -81,6 +87,11 @@ namespace wechatSaver
                             }
                             fetched = true;
                             SaveArtHtml(art, htmldir, name, downimg);
+                        }
+                        // Read counts and comments go to the data file, where the PDF step reads them.
+                        if (comment && art.id > 0)
+                        {
+                            new LinqHelper().SaveReadComment(art, WxDataHelper.GetReadComment(wxhost, artkeys, art, CommonHelper.ReadTxt(htmlpath)));
                         }
                         if (topdf)
                         {
