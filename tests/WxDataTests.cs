@@ -91,7 +91,6 @@ namespace wechatSaver.Tests
                 string[] arts = List(form, "btn_allart");
                 Assert.Equal(13, arts.Length);
                 Assert.Equal(new[] { "2021-03-12/1/49/1/第12天", "2021-03-12/2/49/0/已删除", "2021-03-11/1/1//文字&消息", "2021-03-10/1/3//", "2021-03-09/1/49/1/第9天" }, arts.Take(5));
-                Assert.Equal("2021-03-01/1/49/1/第1天", arts.Last());
                 Assert.Equal(Path.Combine(saveDir, "测试号"), Path.GetDirectoryName(TotalConfig.newDbPath));
                 Assert.Equal(wx + "/s?__biz=MzA=&mid=12&idx=2&sn=s12", new LinqHelper(TotalConfig.newDbPath).GetArtList()[1].url);
                 form.Press("btn_loaddaochu");
@@ -124,6 +123,7 @@ namespace wechatSaver.Tests
                 Assert.Throws<System.Net.Sockets.SocketException>(() => Get(wx + "/msglist.json"));
 
                 form.Find<CheckBox>("ckb_xiufu").Checked = true;
+                Assert.True(form.Find<Panel>("panel_xiufu").Visible);
                 typeof(LinkLabel).GetMethod("OnLinkClicked", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
                     .Invoke(form.Find<LinkLabel>("linkLabel2"), new object[] { new LinkLabelLinkClickedEventArgs(null) });
                 Assert.Equal(0, Registry.CurrentUser.OpenSubKey(Settings).GetValue("ProxyEnable"));

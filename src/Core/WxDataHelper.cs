@@ -100,12 +100,11 @@ namespace wechatSaver.Core
                         past = true;
                         break;
                     }
-                    Article art = new Article { bizname = bizname, pubstamp = stamp, pubdate = date, artidx = "1", arttype = (string)info["type"] };
+                    string type = (string)info["type"];
                     JToken ext = msg["app_msg_ext_info"];
-                    if (art.arttype != "49" || ext == null)
+                    if (type != "49" || ext == null)
                     {
-                        art.title = HttpUtility.HtmlDecode((string)info["content"] ?? "");
-                        arts.Add(art);
+                        arts.Add(new Article { bizname = bizname, title = HttpUtility.HtmlDecode((string)info["content"] ?? ""), pubstamp = stamp, pubdate = date, artidx = "1", arttype = type });
                         continue;
                     }
                     // The head article, then the others of the same push at positions 2, 3, ...
@@ -122,7 +121,7 @@ namespace wechatSaver.Core
                             pubstamp = stamp,
                             pubdate = date,
                             artidx = (i + 1).ToString(),
-                            arttype = art.arttype,
+                            arttype = type,
                             delflag = (string)items[i]["del_flag"],
                         });
                     }
