@@ -67,6 +67,7 @@ namespace wechatSaver
             if (keys != null)
             {
                 homekeys = keys;
+                BeginInvoke((Action)(() => btn_getrecent.Visible = true));
                 BeginInvoke((Action)(() => txb_right.AppendText("已获取公众号参数\r\n__biz=" + keys.biz + "\r\nuin=" + keys.uin + "\r\nkey=" + keys.key
                     + "\r\npass_ticket=" + keys.pass_ticket + "\r\n第3步：选择所有文章或此日期至今天\r\n第4步：点“文章列表”\r\n")));
                 return;

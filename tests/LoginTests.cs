@@ -80,7 +80,7 @@ namespace wechatSaver.Tests
                 Ui.WaitOpened(page + "help2");
                 form.ClickLink("linklabel_xieyi");
                 Ui.WaitOpened(page + "xieyi");
-                form.Find<Control>("panel_xiufu").Visible = true;
+                form.Find<CheckBox>("ckb_xiufu").Checked = true;
                 form.Press("btn_setpkg");
                 Ui.WaitOpened(page + "pkg");
                 form.Find<Control>("btn_openMonitorForm").Visible = true;

@@ -113,7 +113,6 @@ namespace wechatSaver.Tests
                 form.Find<DateTimePicker>("skinDateTimePicker_searchenddata").Value = new DateTime(2021, 3, 9);
                 Assert.True(form.Find<RadioButton>("rdb_recent").Checked);
                 Assert.Equal(new[] { "2021-03-12", "2021-03-11", "2021-03-10", "2021-03-09" }, List(form, "btn_allart").Select(a => a.Substring(0, 10)).Distinct());
-                form.Find<Button>("btn_getrecent").Visible = true;
                 Assert.Equal(11, List(form, "btn_getrecent").Length);
 
                 form.Press("button2");
@@ -124,8 +123,7 @@ namespace wechatSaver.Tests
 
                 form.Find<CheckBox>("ckb_xiufu").Checked = true;
                 Assert.True(form.Find<Panel>("panel_xiufu").Visible);
-                typeof(LinkLabel).GetMethod("OnLinkClicked", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
-                    .Invoke(form.Find<LinkLabel>("linkLabel2"), new object[] { new LinkLabelLinkClickedEventArgs(null) });
+                form.ClickLink("linkLabel2");
                 Assert.Equal(0, Registry.CurrentUser.OpenSubKey(Settings).GetValue("ProxyEnable"));
                 var store = new X509Store(StoreName.Root, StoreLocation.CurrentUser);
                 string[] thumbs = new string[2];
