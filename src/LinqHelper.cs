@@ -87,11 +87,8 @@ namespace wechatSaver
                     .Set(a => a.lastcommenttime, art.lastcommenttime)
                     .Update();
                 db.GetTable<Comment>().Where(c => c.artid == art.id).Delete();
-                foreach (var cmt in comments)
-                {
-                    db.Insert(cmt);
-                }
             }
+            SaveCommentList(comments);
         }
 
         public void GetReadLikeByArt(Article art, out int readNum, out int likeNum, out int oldLikeNum, out int commentcnt, out int lastcommenttime)
