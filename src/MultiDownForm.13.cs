@@ -26,9 +26,8 @@ namespace wechatSaver
 
         private void dbtn_analyse_Click(object sender, EventArgs e)
         {
-            if (nowbiz.Length == 0)
+            if (!Imported())
             {
-                MessageBox.Show("请先导入数据文件");
                 return;
             }
             ddgr_word.Rows.Clear();
@@ -109,9 +108,8 @@ namespace wechatSaver
 
         private void dbtn_drawWordCloud_Click(object sender, EventArgs e)
         {
-            if (nowbiz.Length == 0)
+            if (!Imported())
             {
-                MessageBox.Show("请先导入数据文件");
                 return;
             }
             Dictionary<string, int> words = AnalyseHelper.CalTotalTopWord_byBizName(nowbiz);

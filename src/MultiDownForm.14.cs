@@ -56,9 +56,8 @@ namespace wechatSaver
         /// <summary>The imported account's comments, most liked first; null, with a message, before an import.</summary>
         private List<Comment> GetImportedComments()
         {
-            if (AnalyseHelper.analyseArtList == null)
+            if (!Imported())
             {
-                MessageBox.Show("请先导入数据文件");
                 return null;
             }
             return new LinqHelper().GetCommentList().OrderByDescending(c => c.likecount).ToList();

@@ -136,9 +136,8 @@ namespace wechatSaver
 
         private void btn_confirmfilter_Click(object sender, EventArgs e)
         {
-            if (AnalyseHelper.analyseArtList == null)
+            if (!Imported())
             {
-                MessageBox.Show("请先导入数据文件");
                 return;
             }
             taskconfig.bydate = ckb_bydate.Checked;

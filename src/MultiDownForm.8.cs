@@ -99,6 +99,7 @@ namespace wechatSaver
             chart_xy.Invalidate();
         }
 
+        /// <summary>Whether a data file is imported; says so when not.</summary>
         private bool Imported()
         {
             if (AnalyseHelper.analyseArtList == null)

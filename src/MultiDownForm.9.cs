@@ -35,9 +35,8 @@ namespace wechatSaver
 
         private void btn_htmlrename2_Click(object sender, EventArgs e)
         {
-            if (nowbiz.Length == 0)
+            if (!Imported())
             {
-                MessageBox.Show("请先导入数据文件");
                 return;
             }
             btn_htmlrename2.Enabled = false;
@@ -88,9 +87,8 @@ namespace wechatSaver
                 MessageBox.Show("请输入关键字");
                 return;
             }
-            if (nowbiz.Length == 0)
+            if (!Imported())
             {
-                MessageBox.Show("请先导入数据文件");
                 return;
             }
             grv_searchresult.Columns.Clear();

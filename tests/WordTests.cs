@@ -95,6 +95,7 @@ namespace wechatSaver.Tests
         [Fact]
         public void WordCloudDrawsOnlyTheCheckedWords()
         {
+            AnalyseHelper.analyseArtList = null;
             using (var form = Ui.Open())
             {
                 Assert.Equal("请先导入数据文件", Ui.Message(() => form.Press("dbtn_drawWordCloud")));
