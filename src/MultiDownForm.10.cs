@@ -69,7 +69,6 @@ namespace wechatSaver
                 });
             }
             downArtList = arts;
-            nowbiz = bizname;
             lbl_nowbiz.Text = "当前公众号：" + bizname;
             txb_daoru.Text = "共" + arts.Count + "篇";
             btn_start.Visible = true;

@@ -40,13 +40,13 @@ namespace wechatSaver
         /// </summary>
         private void LoadDb(string dbpath)
         {
-            TotalConfig.dbPath = dbpath;
-            List<Article> artlist = new LinqHelper().GetArtList();
+            List<Article> artlist = new LinqHelper(dbpath).GetArtList();
             if (artlist.Count == 0)
             {
                 MessageBox.Show("数据文件中没有文章");
                 return;
             }
+            TotalConfig.dbPath = dbpath;
             AnalyseHelper.analyseArtList = artlist;
             downArtList = artlist.ToList();
             AnalyseHelper.ArgsDict = new Dictionary<string, BarArgs>();

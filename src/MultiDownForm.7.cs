@@ -54,7 +54,7 @@ namespace wechatSaver
         /// </summary>
         private void DownArts(List<Article> arts, int waitseconds, bool downimg, bool topdf, bool comment)
         {
-            PDFHelper pdfHelper = new PDFHelper { downimg = downimg, addComment = comment };
+            PDFHelper pdfHelper = new PDFHelper { downimg = downimg };
             string wxhost = Properties.Settings.Default.wxhost;
             int total = arts.Count;
             int done = 0;
@@ -98,6 +98,8 @@ namespace wechatSaver
                             string pdfdir = Path.Combine(TotalConfig.mainDir, art.bizname, "pdf");
                             Directory.CreateDirectory(pdfdir);
                             pdfHelper.artInstance = art;
+                            // Only articles of a data file have counts and comments to add.
+                            pdfHelper.addComment = comment && art.id > 0;
                             if (pdfHelper.MainTransfer(htmlpath, Path.Combine(pdfdir, name + ".pdf")) == "ok")
                             {
                                 pdfcount++;
@@ -183,8 +185,10 @@ namespace wechatSaver
 
         private void btn_readdowned_Click(object sender, EventArgs e)
         {
-            string bizdir = Path.Combine(TotalConfig.mainDir, nowbiz);
-            if (nowbiz.Length == 0 || !Directory.Exists(bizdir))
+            // The folder that 开始下载 saves into: the custom list's after 导入待下载.
+            string biz = downArtList.Select(a => a.bizname).DefaultIfEmpty(nowbiz).First();
+            string bizdir = Path.Combine(TotalConfig.mainDir, biz);
+            if (biz.Length == 0 || !Directory.Exists(bizdir))
             {
                 MessageBox.Show("还没有下载此公众号的文章");
                 return;

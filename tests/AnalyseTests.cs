@@ -110,6 +110,12 @@ namespace wechatSaver.Tests
                 Assert.Equal(new double[] { 1, 2, 3, 4, 5 }, xy.Select(p => p.YValues[0]));
                 Assert.Equal("2021-03-01", xy[0].AxisLabel);
 
+                // A custom list queued, and a data file without articles refused, leave the imported account.
+                form.Find<TextBox>("txb_artsavedir").Text = "自定义";
+                Ui.Message(() => form.Press("btn_setwaitdown"));
+                string empty = System.IO.Path.Combine(Ui.TempDir(), "空.db");
+                new LinqHelper(empty).SaveArtList(new List<Article>());
+                Assert.Equal("数据文件中没有文章", Ui.Message(() => form.Choose("openFileDialog1", empty, "btn_loaddb")));
                 form.Press("btn_pubhour");
                 var hours = form.Find<Chart>("chart_pubhour").Series[0].Points;
                 Assert.Equal(24, hours.Count);

@@ -44,6 +44,8 @@ namespace wechatSaver.Tests
                 Assert.Equal(2, pages.Length);
                 Assert.Contains("一号正文", File.ReadAllText(pages[0]));
                 Assert.Contains("二号正文", File.ReadAllText(pages[1]));
+                form.Press("btn_readdowned");
+                Ui.WaitOpened(Path.Combine(saveDir, "自定义"));
             }
         }
     }

@@ -171,6 +171,14 @@ namespace wechatSaver.Tests
                 p.WaitForExit();
                 Assert.Contains("阅读 1234", text);
                 Assert.Contains("作者回复: 谢谢", text);
+
+                // The same article as a custom list, with no row in a data file: converted without counts.
+                form.Find<TextBox>("txb_artlistFromPage").Text = "第12天 " + art.url;
+                form.Find<TextBox>("txb_artsavedir").Text = "自定义";
+                Ui.Message(() => form.Press("btn_setwaitdown"));
+                form.Press("btn_start");
+                Ui.PumpUntil(() => form.Find<Label>("label_report").Text == "下载完成");
+                Assert.Equal("PDF 1/1", form.Find<Label>("lbl_pdfmsg").Text);
             }
         }
     }
