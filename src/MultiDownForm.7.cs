@@ -73,6 +73,8 @@ namespace wechatSaver
                     string name = TimeHelper.ConvertStringToDateTime_fixwidth(art.pubstamp) + "_" + art.artidx;
                     string htmldir = Path.Combine(TotalConfig.mainDir, art.bizname, "html");
                     string htmlpath = Path.Combine(htmldir, name + ".html");
+                    // Only articles of a data file have read counts and comments, fetched and in the PDF.
+                    bool withcounts = comment && art.id > 0;
                     try
                     {
                         if (!File.Exists(htmlpath))
@@ -89,7 +91,7 @@ namespace wechatSaver
                             SaveArtHtml(art, htmldir, name, downimg);
                         }
                         // Read counts and comments go to the data file, where the PDF step reads them.
-                        if (comment && art.id > 0)
+                        if (withcounts)
                         {
                             new LinqHelper().SaveReadComment(art, WxDataHelper.GetReadComment(wxhost, artkeys, art, CommonHelper.ReadTxt(htmlpath)));
                         }
@@ -98,8 +100,7 @@ namespace wechatSaver
                             string pdfdir = Path.Combine(TotalConfig.mainDir, art.bizname, "pdf");
                             Directory.CreateDirectory(pdfdir);
                             pdfHelper.artInstance = art;
-                            // Only articles of a data file have counts and comments to add.
-                            pdfHelper.addComment = comment && art.id > 0;
+                            pdfHelper.addComment = withcounts;
                             if (pdfHelper.MainTransfer(htmlpath, Path.Combine(pdfdir, name + ".pdf")) == "ok")
                             {
                                 pdfcount++;
