@@ -70,9 +70,10 @@ namespace wechatSaver
                 // Deleted articles, and messages without a page, are not downloaded.
                 if ((art.delflag == null || art.delflag == "1") && !string.IsNullOrEmpty(art.url))
                 {
-                    string name = TimeHelper.ConvertStringToDateTime_fixwidth(art.pubstamp) + "_" + art.artidx;
-                    string htmldir = Path.Combine(TotalConfig.mainDir, art.bizname, "html");
-                    string htmlpath = Path.Combine(htmldir, name + ".html");
+                    // The page's first name, as 加标题 and 搜索 look for it.
+                    string htmlpath = ArtHtmlPaths(art)[0];
+                    string htmldir = Path.GetDirectoryName(htmlpath);
+                    string name = Path.GetFileNameWithoutExtension(htmlpath);
                     // Only articles of a data file have read counts and comments, fetched and in the PDF.
                     bool withcounts = comment && art.id > 0;
                     try
