@@ -210,6 +210,11 @@ namespace wechatSaver
                 foreach (DuiTextBox duiTextBox in dlsb_vallst.Items)
                 {
                     string currentval = duiTextBox.Text.Trim();
+                    // A blank box, such as the one the last add left, is no point.
+                    if (currentval.Length == 0)
+                    {
+                        continue;
+                    }
                     int currentInt = -1;
                     if (!Int32.TryParse(currentval, out currentInt))
                     {

@@ -148,6 +148,8 @@ namespace wechatSaver
             //启动进程
             Process process = new Process { StartInfo = startInfo };
             process.Start();
+            process.BeginOutputReadLine();
+            process.BeginErrorReadLine();
             //等待进程结束
             process.WaitForExit(300000);//5min
                 //关闭进程
@@ -312,12 +314,13 @@ namespace wechatSaver
                 //启动进程
                 Process process = new Process { StartInfo = startInfo };
                 process.Start();
-                //等待进程结束
-                process.WaitForExit();
                 StreamReader errout = process.StandardError;
                 StreamReader stdout = process.StandardOutput;
-                errout.ReadToEnd();
+                System.Threading.Tasks.Task<string> errread = errout.ReadToEndAsync();
                 stdout.ReadToEnd();
+                errread.Wait();
+                //等待进程结束
+                process.WaitForExit();
                 errout.Close();
                 errout.Dispose();
                 stdout.Close();
@@ -331,10 +334,9 @@ namespace wechatSaver
                 CommonHelper.SaveLog(ex.ToString());
                 
             }
-            // htmlPath is already the cleaned copy after ReStyleHtml, so this name gets "_tmp" a
-            // second time, as in "b_tmp_tmp.html".
+            // After ReStyleHtml, htmlPath is already the cleaned copy "b_tmp.html".
             int ll = htmlPath.LastIndexOf(".");
-            string tmpHtml = htmlPath.Substring(0, ll) + "_tmp.html";
+            string tmpHtml = needReStyleHtml ? htmlPath : htmlPath.Substring(0, ll) + "_tmp.html";
             if (File.Exists(tmpHtml))
             {
                 File.Delete(tmpHtml);

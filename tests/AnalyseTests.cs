@@ -77,6 +77,7 @@ namespace wechatSaver.Tests
                 Assert.Equal("请确保输入的全是数字", Ui.Message(() => form.Press("dbtn_addval")));
                 vallst.Items[1].Text = points.ElementAt(1);
                 form.Press("dbtn_addval");
+                Assert.Null(Ui.Message(() => form.Press("dbtn_addval")));
                 var boxes = vallst.Items.Cast<DuiTextBox>().ToList();
                 Assert.Equal(points.Count() + 1, boxes.Count);
                 Assert.Equal("", boxes[boxes.Count - 2].Text);

@@ -123,12 +123,17 @@ namespace wechatSaver.Tests
                     Assert.Equal("测试失败，请先安装补丁并重启软件", Ui.Message(() => form.Press("btn_set")));
                     File.Move(converter + ".bak", converter);
                     Assert.Equal("测试成功，可以转PDF了", Ui.Message(() => form.Press("btn_set")));
+                    File.Move(converter, converter + ".bak");
+                    File.WriteAllText(converter, "#!/bin/sh\nhead -c 300000 /dev/zero | tr '\\0' x >&2\nexec \"$0.bak\" \"$@\"\n");
+                    Process.Start("chmod", "+x " + converter).WaitForExit();
+                    Assert.Equal("测试成功，可以转PDF了", Ui.Message(() => form.Press("btn_set")));
                 }
             }
             finally
             {
                 if (File.Exists(converter + ".bak"))
                 {
+                    File.Delete(converter);
                     File.Move(converter + ".bak", converter);
                 }
             }
