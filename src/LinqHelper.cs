@@ -53,12 +53,10 @@ namespace wechatSaver
             }
         }
 
+        /// <summary>The account's articles, in GetArtList's order.</summary>
         public List<Article> GetArtListByBizName(string bizname)
         {
-            using (var db = Open())
-            {
-                return db.GetTable<Article>().Where(a => a.bizname == bizname).ToList();
-            }
+            return GetArtList().Where(a => a.bizname == bizname).ToList();
         }
 
         public void UpdateArtAnalyseParams(Article art)

@@ -175,7 +175,7 @@ namespace wechatSaver
             {
                 return;
             }
-            var rows = arts.OrderByDescending(a => long.Parse(a.pubstamp)).ThenBy(a => a.artidx).Select(a => new Dictionary<string, object>
+            var rows = arts.Select(a => new Dictionary<string, object>
             {
                 ["发布时间"] = TimeHelper.ConvertStringToDateTime_human(a.pubstamp),
                 ["位置"] = a.artidx,
