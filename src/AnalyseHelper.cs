@@ -244,7 +244,7 @@ namespace wechatSaver
                 // total includes skipped articles. With total 100 and docNum 9, IDF is log10(10) =
                 // 1, so a score of 50 gives 50. A word found in all 100 articles gets
                 // log10(100/101) < 0 and sinks to the bottom.
-                var IDF = Math.Log((double)total / (double)(docNum + 1), 10);
+                var IDF = Math.Log((double)total / (docNum + 1), 10);
                 var TFIDF = score * IDF;
                 tfidfdict[pair.Key] = TFIDF;
 
@@ -580,8 +580,8 @@ namespace wechatSaver
                 }
 
                 // Daily averages divide by days that actually had posts, not by the calendar span.
-                var avg_d = ((float)numer / (float)dates).ToString("f2");
-                var avg_a = ((float)numer / (float)noDelTuWenCount).ToString("f2");
+                var avg_d = ((float)numer / dates).ToString("f2");
+                var avg_a = ((float)numer / noDelTuWenCount).ToString("f2");
                 DSkin.Controls.GlEx.AddRow(gridlist.Rows,
                                     type,
                                     numer,
@@ -605,44 +605,44 @@ namespace wechatSaver
             gridlist.Columns.Add(new DSkin.Controls.DSkinGridListColumn { Name = "平均留言", Width = 70 });
             gridlist.Columns.Add(new DSkin.Controls.DSkinGridListColumn { Name = "平均字数", Width = 70 });
             gridlist.Columns.Add(new DSkin.Controls.DSkinGridListColumn { Name = "平均图数", Width = 70 });
-            string avgread = ((float)totalReads / (float)noDelTuWenCount).ToString("f2");
-            string avglike = ((float)totalLike / (float)noDelTuWenCount).ToString("f2");
-            string avgrwd = ((float)totalReward / (float)noDelTuWenCount).ToString("f2");
-            string avgcmt = ((float)totalComment / (float)noDelTuWenCount).ToString("f2");
-            string avgwords = ((float)totalWords / (float)noDelTuWenCount).ToString("f2");
-            string avgimgs = ((float)totalImgs / (float)noDelTuWenCount).ToString("f2");
+            string avgread = ((float)totalReads / noDelTuWenCount).ToString("f2");
+            string avglike = ((float)totalLike / noDelTuWenCount).ToString("f2");
+            string avgrwd = ((float)totalReward / noDelTuWenCount).ToString("f2");
+            string avgcmt = ((float)totalComment / noDelTuWenCount).ToString("f2");
+            string avgwords = ((float)totalWords / noDelTuWenCount).ToString("f2");
+            string avgimgs = ((float)totalImgs / noDelTuWenCount).ToString("f2");
 
             DSkin.Controls.GlEx.AddRow(gridlist.Rows, "总体", noDelTuWenCount, avgread, avglike, avgrwd, avgcmt, avgwords, avgimgs);
             // Positions are looked up by the strings "1" to "8". Entries under any other artidx do
             // not get a row.
             for (int i = 1; i <= 8; i++)
             {
-                string cmttype = "";
+                string idxname = "";
                 switch (i)
                 {
                     case 1:
-                        cmttype = "头条";
+                        idxname = "头条";
                         break;
                     case 2:
-                        cmttype = "次条";
+                        idxname = "次条";
                         break;
                     case 3:
-                        cmttype = "3条";
+                        idxname = "3条";
                         break;
                     case 4:
-                        cmttype = "4条";
+                        idxname = "4条";
                         break;
                     case 5:
-                        cmttype = "5条";
+                        idxname = "5条";
                         break;
                     case 6:
-                        cmttype = "6条";
+                        idxname = "6条";
                         break;
                     case 7:
-                        cmttype = "7条";
+                        idxname = "7条";
                         break;
                     case 8:
-                        cmttype = "8条";
+                        idxname = "8条";
                         break;
 
                 }
@@ -664,7 +664,7 @@ namespace wechatSaver
                     _aveImg = ((float)Utility.GetFromDict(ImgDict, i.ToString(), 0) / artnum).ToString("f2");
                 }
 
-                DSkin.Controls.GlEx.AddRow(gridlist.Rows, cmttype, artnum.ToString(), _avgRead, _avglike, _avgrwd, _avgcmt, _aveWord, _aveImg);
+                DSkin.Controls.GlEx.AddRow(gridlist.Rows, idxname, artnum.ToString(), _avgRead, _avglike, _avgrwd, _avgcmt, _aveWord, _aveImg);
 
             }
 

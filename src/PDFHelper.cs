@@ -24,33 +24,33 @@ namespace wechatSaver
             // 引入HtmlAgilityPack.dll
             // step 1: Load HTML file
             System.Text.UTF8Encoding utf8 = new UTF8Encoding(false);
-            int ll = htmlpath.LastIndexOf(".");
-            string updatedHtml = htmlpath.Substring(0, ll) + "_tmp.html";
+            int dotIndex = htmlpath.LastIndexOf(".");
+            string updatedHtml = htmlpath.Substring(0, dotIndex) + "_tmp.html";
             HtmlAgilityPack.HtmlDocument doc = new HtmlAgilityPack.HtmlDocument();
             doc.Load(htmlpath, utf8);
             // Nodes are copied to an array before removal so the loop does not walk a collection
             // that Remove changes.
-            HtmlAgilityPack.HtmlNode[] nodes2 = doc.DocumentNode.Descendants("script").ToArray<HtmlAgilityPack.HtmlNode>();
-            foreach (var hn in nodes2)
+            HtmlAgilityPack.HtmlNode[] scriptNodes = doc.DocumentNode.Descendants("script").ToArray();
+            foreach (var hn in scriptNodes)
             {
                 hn.Remove();
             }
-            HtmlAgilityPack.HtmlNode[] nodes3 = doc.DocumentNode.Descendants("style").ToArray<HtmlAgilityPack.HtmlNode>();
-            foreach (var hn in nodes3)
+            HtmlAgilityPack.HtmlNode[] styleNodes = doc.DocumentNode.Descendants("style").ToArray();
+            foreach (var hn in styleNodes)
             {
                 hn.Remove();
             }
             // Removing link elements drops external stylesheets, so only the injected layout CSS
             // applies.
-            HtmlAgilityPack.HtmlNode[] nodes4 = doc.DocumentNode.Descendants("link").ToArray<HtmlAgilityPack.HtmlNode>();
-            foreach (var hn in nodes4)
+            HtmlAgilityPack.HtmlNode[] linkNodes = doc.DocumentNode.Descendants("link").ToArray();
+            foreach (var hn in linkNodes)
             {
                 hn.Remove();
             }
             // Only when pictures are turned off; otherwise img tags stay in the output.
             if (downimg == false)
             {
-                HtmlAgilityPack.HtmlNode[] imgnodes = doc.DocumentNode.Descendants("img").ToArray<HtmlAgilityPack.HtmlNode>();
+                HtmlAgilityPack.HtmlNode[] imgnodes = doc.DocumentNode.Descendants("img").ToArray();
                 foreach (var imgn in imgnodes)
                 {
                     imgn.Remove();
@@ -69,12 +69,12 @@ namespace wechatSaver
             // step 3
             // get document head first
             // and insert my codes
-            HtmlAgilityPack.HtmlNode bodyNode = doc.DocumentNode.SelectSingleNode("//head");
+            HtmlAgilityPack.HtmlNode headNode = doc.DocumentNode.SelectSingleNode("//head");
             // A head element is required: SelectSingleNode returns null without one, and
             // AppendChildren then throws.
-            HtmlAgilityPack.HtmlNodeCollection nodecoll = new HtmlAgilityPack.HtmlNodeCollection(bodyNode);
+            HtmlAgilityPack.HtmlNodeCollection nodecoll = new HtmlAgilityPack.HtmlNodeCollection(headNode);
             nodecoll.Add(cssnode);
-            bodyNode.AppendChildren(nodecoll);
+            headNode.AppendChildren(nodecoll);
 
             HtmlAgilityPack.HtmlNode content = doc.DocumentNode.SelectSingleNode("//div[@id='js_content']");
             if (content != null)
@@ -335,8 +335,8 @@ namespace wechatSaver
                 
             }
             // After ReStyleHtml, htmlPath is already the cleaned copy "b_tmp.html".
-            int ll = htmlPath.LastIndexOf(".");
-            string tmpHtml = needReStyleHtml ? htmlPath : htmlPath.Substring(0, ll) + "_tmp.html";
+            int dotIndex = htmlPath.LastIndexOf(".");
+            string tmpHtml = needReStyleHtml ? htmlPath : htmlPath.Substring(0, dotIndex) + "_tmp.html";
             if (File.Exists(tmpHtml))
             {
                 File.Delete(tmpHtml);
